@@ -391,15 +391,15 @@ namespace AlmeRel.AppAccountsManager
                     inputBox.Clear();
                     if (inputBox.ShowDialog() == DialogResult.OK)
                     {
-                        // The trimmed password must be longer than 8 characters: 9 passes, 8 is
+                        // The trimmed password must be at least 6 characters long: 6 passes, 5 is
                         // refused.
-                        if (inputBox.InputText.Trim().Length > 8)
+                        if (inputBox.InputText.Trim().Length >= 6)
                         {
                             // The trimmed text is what gets encoded and stored, so leading and
                             // trailing spaces are never part of the password.
                             string encpwd = cp.encode(inputBox.InputText.Trim());
                             Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-                            conf.AppSettings.Settings["key"].Value = encpwd;
+                            conf.AppSettings.Settings["Key"].Value = encpwd;
                             conf.Save(ConfigurationSaveMode.Modified);
                             // Without this refresh, later reads of
                             // ConfigurationManager.AppSettings in this run would still return the
