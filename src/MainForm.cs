@@ -380,7 +380,9 @@ namespace AlmeRel.AppAccountsManager
         	PasswordInputBox inputBox = new PasswordInputBox(language.GetInsertCurrentPassword());
         	if (inputBox.ShowDialog() == DialogResult.OK)
         	{                
-                string currentPwd = ConfigurationManager.AppSettings["Key"];
+                // Read from the exe's config file, which the change below writes: under Mono,
+                // RefreshSection leaves ConfigurationManager.AppSettings on the old values.
+                string currentPwd = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Key"].Value;
                 ICryptProvider cp = CryptProviderFactory.Instance.getASCIIStringCryptProvider();
 
                 if (cp.verify(inputBox.InputText, currentPwd))
