@@ -103,7 +103,7 @@ namespace AlmeRel.AppAccountsManager
             // Both columns default to No and switch to Yes as soon as any credential of that type
             // is found.
             string hasPinCredential = language.GetNo();
-            string hasFKCredential = language.GetNo();
+            string hasFingerprintCredential = language.GetNo();
 
             foreach (IAuthCredential c in a.Credentials)
             {
@@ -113,12 +113,12 @@ namespace AlmeRel.AppAccountsManager
                 }
                 else if (c is FingerprintAuthCredential)
                 {
-                    hasFKCredential = language.GetYes();
+                    hasFingerprintCredential = language.GetYes();
                 }
             }
 
             item.SubItems.Add(hasPinCredential);
-            item.SubItems.Add(hasFKCredential);
+            item.SubItems.Add(hasFingerprintCredential);
 
             return item;
         }
