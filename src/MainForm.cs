@@ -426,7 +426,7 @@ namespace AlmeRel.AppAccountsManager
         void SendToolStripMenuItemClick(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            bool done = false;
+            bool failed = false;
 
             // The setting is split on commas and each entry is passed as it stands. A failure on
             // one client shows a warning and the loop goes on to the next client.
@@ -442,11 +442,11 @@ namespace AlmeRel.AppAccountsManager
                          "Attenzione", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     // The flag records that at least one send failed, and it suppresses the
                     // success message below.
-                    done = true;
+                    failed = true;
                 }
             }
 
-            if (!done)
+            if (!failed)
             {
                 System.Windows.Forms.MessageBox.Show("Aggiornamento completato correttamente",
                     "TELRARA Accounts Manager", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
